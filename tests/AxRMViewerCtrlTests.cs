@@ -20,7 +20,7 @@ namespace RMViewerCtrl.Tests
 			{
 				foreach (var method in typeof(RMVIEWERCTRLLib._DRMViewerCtrl).GetMethods())
 				{
-					var call = typeof(AxRMViewerCtrl).GetMethod(method.Name, new System.Type[0]);
+					var call = typeof(AxRMViewerCtrl).GetMethod(method.Name, System.Type.EmptyTypes);
 					Assert.Equal(method.ReturnType, call.ReturnType);
 					var thrown = Assert.Throws<TargetInvocationException>(() => call.Invoke(viewer, null)).InnerException;
 					Assert.Contains(method.Name, Assert.IsType<AxHost.InvalidActiveXStateException>(thrown).ToString());
