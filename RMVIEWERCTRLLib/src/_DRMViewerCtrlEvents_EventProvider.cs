@@ -34,7 +34,7 @@ namespace RMVIEWERCTRLLib
             Guid g = new Guid(new byte[] {64, 188, 168, 58, 188, 215, 224, 65, 182, 80, 44, 13, 119, 122, 219, 190});
             // A failing HRESULT throws here, and m_ConnectionPoint is then left unassigned.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
 
             // The helper list is created only after the connection point was found.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
